@@ -4,6 +4,11 @@ using System.Collections.Generic;
 namespace fenlania
 {
     /// <summary>
+    /// 発注ポイントの順番: size00/cost00 から size03/cost03 まで
+    /// </summary>
+    public enum fmorder { RELOAD, SOFTLN, HARDLN, IEDLVL };
+
+    /// <summary>
     /// One order tier: a minimum quantity and its unit cost.
     /// </summary>
     public class stporder

@@ -7,6 +7,10 @@ namespace fenlania
     public partial class wfVendor : Form
     {
         /// <summary>
+        /// リストの列: corporate ID, asset ID, name, lead time
+        /// </summary>
+        private enum head { corpUID, assetUID, name, time };
+        /// <summary>
         /// アクセス先となるDBクラスへの参照を確保
         /// </summary>
         private dbAdapter m_refdba;
