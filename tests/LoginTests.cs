@@ -1,0 +1,55 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using fenlania;
+
+public class LoginTests
+{
+    static readonly string[] SETTING = { "btnsetCoporate", "btnsetVendor", "btnsetDepartment", "btnsetStaff", "btnsetProduct", "btnsetResource" };
+
+    static bool[] enabled(MainForm f)
+    {
+        return SETTING.Select(b => ui.get<Button>(f, b).Enabled).ToArray();
+    }
+
+    [Fact]
+    public void connect_enables_the_setting_buttons_and_a_wrong_password_or_port_does_not()
+    {
+        MainForm f = ui.start();
+        ListBox history = ui.get<ListBox>(f, "lstVerbose");
+
+        ui.type(f, "txtloginPass", "wrong");
+        ui.click(f, "btnloginConnect");
+        Assert.All(enabled(f), Assert.False);
+        Assert.Contains("FAILED", ui.get<TextBox>(f, "txtloginVerbose").Text);
+
+        ui.type(f, "txtloginPass", "");
+        ui.type(f, "txtloginPort", "3307");
+        ui.click(f, "btnloginConnect");
+        Assert.All(enabled(f), Assert.False);
+        Assert.Equal(2, history.Items.Count);
+
+        ui.type(f, "txtloginPort", "3306");
+        ui.click(f, "btnloginConnect");
+        Assert.All(enabled(f), Assert.True);
+        Assert.StartsWith("CONNECTED", (string)history.Items[2]);
+        Assert.Equal(history.Items[2], ui.get<TextBox>(f, "txtloginVerbose").Text);
+        f.Close();
+    }
+
+    [Fact]
+    public void exit_disables_the_setting_buttons_and_clear_empties_the_history()
+    {
+        MainForm f = ui.start();
+        ui.click(f, "btnloginExit");
+        Assert.Empty(ui.get<ListBox>(f, "lstVerbose").Items);
+
+        ui.click(f, "btnloginConnect");
+        ui.click(f, "btnloginExit");
+        Assert.All(enabled(f), Assert.False);
+
+        ui.click(f, "btnClearHistory");
+        Assert.Empty(ui.get<ListBox>(f, "lstVerbose").Items);
+        f.Close();
+    }
+}
