@@ -523,7 +523,7 @@ namespace fenlania
                 if (saveFileDialog1.FilterIndex == 1)
                 {
                     List<string> lines = new List<string>();
-                    lines.Add("Update, On-Hand, Update, TXT-Ref, NUM-Ref, Corporate\r\n");
+                    lines.Add("Update, On-Hand, Update, TXT-Ref, NUM-Ref, Corporate");
                     string line;
                     foreach (clinvtTransaction itrans in m_trman.get())
                     {
@@ -533,8 +533,7 @@ namespace fenlania
                         line += itrans.m_update.ToString() + ",";
                         line += itrans.m_txtref + ",";
                         line += itrans.m_numref.ToString() + ",";
-                        line += itrans.m_idcorp.ToString() + ",";
-                        line += "\r\n";
+                        line += itrans.m_idcorp + ",";
                         lines.Add(line);
                     }
                     //////

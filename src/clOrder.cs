@@ -122,9 +122,7 @@ namespace fenlania
         public void savecsv(string path)
         {
             List<string> txt = new List<string>();
-            // The header already ends in CRLF and WriteAllLines adds another line break, so a
-            // blank line follows it.
-            txt.Add("UID, Registerd, Asset, Vendor, Count, Lead-Time, Total-Cost\r\n");
+            txt.Add("UID, Registerd, Asset, Vendor, Count, Lead-Time, Total-Cost");
 
             string dbstr;
             foreach (clOrder o in m_aOrder)

@@ -272,9 +272,7 @@ namespace fenlania {
         public void savecsv(string path) {
             List<string> views = new List<string>();
 
-            // WriteAllLines adds its own line break, so this embedded one leaves an empty second
-            // line
-            views.Add("UID, Name, Category, Type, ROP, Reserve, Balance, Status\r\n");
+            views.Add("UID, Name, Category, Type, ROP, Reserve, Balance, Status");
             foreach (classtSummary cs in m_aSum) views.Add(cs.ToString());
             File.WriteAllLines(path, views, System.Text.Encoding.UTF8); ;
         }
