@@ -123,7 +123,6 @@ namespace fenlania
             if (m_dbadap == null) return;
             // Exit here only logs out of the database and disables the setting buttons; it does
             // not close the form.
-            if (!m_dbadap.isConnected) return;
             m_dbadap.logout();
             enableGUI(false);
         }

@@ -45,6 +45,8 @@ public class LoginTests
         Assert.Empty(ui.get<ListBox>(f, "lstVerbose").Items);
 
         ui.click(f, "btnloginConnect");
+        // a setting window's OK saves and closes the connection; Exit still logs out
+        ui.setting(f, "btnsetDepartment", w => ui.click(w, "btnOK"));
         ui.click(f, "btnloginExit");
         Assert.All(enabled(f), Assert.False);
 
