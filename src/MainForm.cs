@@ -110,6 +110,9 @@ namespace fenlania
                 // settings appear without a restart.
                 populatestafflist();
                 m_wvend.reload();
+                // The Report tab moves the shared manager's focus, so the asset list is read again
+                // and the history shown is the one that Add and OK work on.
+                cmbTransAssetForm_SelectedIndexChanged(sender, e);
             }
             else if (tabMainControl.SelectedTab.Equals(tabReport))
             {

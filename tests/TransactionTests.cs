@@ -95,6 +95,18 @@ public class TransactionTests : IDisposable
     }
 
     [Fact]
+    public void after_the_report_tab_transactions_go_to_the_asset_shown()
+    {
+        choose(fmasset.PRODUCT, "P1");
+        ui.tab(f, "tabReport");
+        ui.get<ComboBox>(f, "cmbrepForm").SelectedIndex = 0;
+        ui.tab(f, "tabTransaction");
+        add(0, 0, "4");
+        ui.click(f, "btnOK");
+        Assert.Equal(new[] { ui.get<ComboBox>(f, "cmbTransAssetUID").Text + "|4" }, db.rows("SELECT name, updval FROM pdonhand JOIN product USING (uid)"));
+    }
+
+    [Fact]
     public void resources_keep_their_own_history()
     {
         choose(fmasset.RESOURCE, "R1");
