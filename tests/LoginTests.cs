@@ -24,16 +24,19 @@ public class LoginTests
         Assert.Contains("FAILED", ui.get<TextBox>(f, "txtloginVerbose").Text);
 
         ui.type(f, "txtloginPass", "");
-        ui.type(f, "txtloginPort", "3307");
-        ui.click(f, "btnloginConnect");
-        Assert.All(enabled(f), Assert.False);
-        Assert.Equal(2, history.Items.Count);
+        foreach (string port in new[] { "3307", "port" })
+        {
+            ui.type(f, "txtloginPort", port);
+            ui.click(f, "btnloginConnect");
+            Assert.All(enabled(f), Assert.False);
+        }
+        Assert.Equal(3, history.Items.Count);
 
         ui.type(f, "txtloginPort", "3306");
         ui.click(f, "btnloginConnect");
         Assert.All(enabled(f), Assert.True);
-        Assert.StartsWith("CONNECTED", (string)history.Items[2]);
-        Assert.Equal(history.Items[2], ui.get<TextBox>(f, "txtloginVerbose").Text);
+        Assert.StartsWith("CONNECTED", (string)history.Items[3]);
+        Assert.Equal(history.Items[3], ui.get<TextBox>(f, "txtloginVerbose").Text);
         f.Close();
     }
 
