@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Text;
 
@@ -428,12 +429,14 @@ namespace fenlania
         //***********************************************************************************
         private void btnAdd_Click(object sender, EventArgs e)
         {
+            // Nothing is recorded before an asset is chosen, nor for a count or number reference
+            // that is not a number.
+            if (m_trman.focusAsset(null) == null) return;
             DateTime atime = dtTransReg.Value;
-            // double.Parse throws a FormatException on an empty or non-numeric count, and the same
-            // applies to the number reference below.
-            double aupac = double.Parse(txtTransUpdate.Text);
+            double aupac, anuref;
+            if (!double.TryParse(txtTransUpdate.Text, out aupac)) return;
             string atxref = txtTransAssetTRef.Text;
-            double anuref = double.Parse(txtTransAssetNRef.Text);
+            if (!double.TryParse(txtTransAssetNRef.Text, out anuref)) return;
             string aidstff = null;
             string aidcrop = null;
             if (cmbTransStaff.SelectedItem != null) aidstff = ((cbrefItem)cmbTransStaff.SelectedItem).m_valHidden;
@@ -492,7 +495,8 @@ namespace fenlania
         private void btnOK_Click(object sender, EventArgs e)
         {
             // Adds and deletes go through the manager (m_trman), and this is the only place here
-            // that asks it to save the inventory.
+            // that asks it to save the inventory, once an asset is chosen.
+            if (m_trman.focusAsset(null) == null) return;
             m_trman.saveinventory();
         }
 
@@ -512,6 +516,7 @@ namespace fenlania
         //***********************************************************************************
         private void btnTransSave_Click(object sender, EventArgs e)
         {
+            if (m_trman.focusAsset(null) == null) return;
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Comma Separated Value (*.csv)|*.csv|All files (*.*)|*.*";
             saveFileDialog1.FilterIndex = 1;
@@ -531,10 +536,10 @@ namespace fenlania
                     {
                         line = null;
                         line += itrans.m_transc.ToString("dd/MM/yyyy HH:mm:ss") + ",";
-                        line += itrans.m_onhand.ToString() + ",";
-                        line += itrans.m_update.ToString() + ",";
+                        line += itrans.m_onhand.ToString(CultureInfo.InvariantCulture) + ",";
+                        line += itrans.m_update.ToString(CultureInfo.InvariantCulture) + ",";
                         line += itrans.m_txtref + ",";
-                        line += itrans.m_numref.ToString() + ",";
+                        line += itrans.m_numref.ToString(CultureInfo.InvariantCulture) + ",";
                         line += itrans.m_idcorp + ",";
                         lines.Add(line);
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 using System.IO;
@@ -134,11 +135,10 @@ namespace fenlania
                 dbstr += o.m_dreg.ToString("dd/MM/yyyy HH:mm:ss") + ",";
                 dbstr += o.m_puid + ",";
                 dbstr += o.m_vend + ",";
-                // Numbers use the current culture; where it uses a decimal comma, a value such as
-                // 1.5 splits into two fields.
-                dbstr += o.m_nord.ToString() + ",";
+                // Numbers take a decimal point whatever the culture, so none splits into two fields.
+                dbstr += o.m_nord.ToString(CultureInfo.InvariantCulture) + ",";
                 dbstr += o.m_lead.ToString() + ",";
-                dbstr += o.m_cost.ToString() + ",";
+                dbstr += o.m_cost.ToString(CultureInfo.InvariantCulture) + ",";
                 txt.Add(dbstr);
             }
             File.WriteAllLines(path, txt, Encoding.UTF8);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Security.Cryptography;
 
 namespace fenlania
 {
@@ -31,11 +32,23 @@ namespace fenlania
             m_post = po;
             m_iddep = dp;
             m_login = lg;
-            m_psswd = pw;
+            // only a salted hash of the password is kept; an empty one leaves the stored hash
+            if (!string.IsNullOrEmpty(pw)) m_psswd = hash(pw);
             m_dtreg = rg;
             m_phone = ph;
             m_email = em;
             return true;
+        }
+
+        /// <summary>
+        /// PBKDF2 (SHA-256) of the password with a random salt, as "salt:key" in Base64
+        /// </summary>
+        static string hash(string pw)
+        {
+            byte[] salt = new byte[16];
+            RandomNumberGenerator.Create().GetBytes(salt);
+            byte[] key = new Rfc2898DeriveBytes(pw, salt, 10000, HashAlgorithmName.SHA256).GetBytes(32);
+            return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(key);
         }
     }
 

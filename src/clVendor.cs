@@ -112,12 +112,13 @@ namespace fenlania
             // A fresh array is made each time, so the vendor never shares the caller's array
             // object itself.
             m_aporder = new stporder[MAX_ORDERPOINT];
+            // Tiers that p does not give stay at size 0 and cost 0.
+            for (int i = 0; i < MAX_ORDERPOINT; i++) m_aporder[i] = new stporder();
             if(p != null)
             {
                 // p must have no more than MAX_ORDERPOINT entries, or CopyTo throws.
                 p.CopyTo(m_aporder, 0);
-                // Sorting by size descending is what Tcost depends on; a null slot left from a
-                // short p would make the comparison fail.
+                // Sorting by size descending is what Tcost depends on.
                 Array.Sort(m_aporder, delegate(stporder x, stporder y)
                 {
                     return y.size.CompareTo(x.size);

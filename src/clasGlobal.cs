@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -79,7 +80,8 @@ namespace fenlania {
 
             clinvtTransaction item = null;
             foreach (clinvtTransaction i in m_inventory)
-                if (dmax < i.m_transc) {
+                // of entries with the same time, the later one in the list is the latest
+                if (dmax <= i.m_transc) {
                     dmax = i.m_transc;
                     item = i;
                 }
@@ -108,6 +110,7 @@ namespace fenlania {
                 if (i.m_transc.Equals(cond))
                     item = i;
             if (item != null) m_inventory.Remove(item);
+            rebalance();
         }
         /// <summary>
         /// same rule as the time version: only the last entry with this text reference is removed
@@ -118,6 +121,7 @@ namespace fenlania {
                 if (i.m_txtref != null && i.m_txtref.Equals(txtref))
                     item = i;
             if (item != null) m_inventory.Remove(item);
+            rebalance();
         }
         public void remTransaction() {
             m_inventory.Clear();
@@ -141,10 +145,22 @@ namespace fenlania {
             clinvtTransaction ret = new clinvtTransaction(updtime, currbal, updval, txtref, txtnum, staff, corp);
             m_inventory.Add(ret);
 
-            // keep the list in time order; getmostRecent still scans every entry, so the order
-            // only matters to readers of m_inventory
+            // keep the list in time order, and count the on-hand again in case an entry came
+            // before others
             m_inventory.Sort((x, y) => x.m_transc.CompareTo(y.m_transc));
+            rebalance();
             return ret;
+        }
+
+        /// <summary>
+        /// each entry's on-hand is the balance of the one before it in the list
+        /// </summary>
+        void rebalance() {
+            double bal = 0;
+            foreach (clinvtTransaction i in m_inventory) {
+                i.m_onhand = bal;
+                bal = i.balance;
+            }
         }
 
 
@@ -249,11 +265,10 @@ namespace fenlania {
             v += m_name + ",";
             v += m_catg + ",";
             v += m_type + ",";
-            v += m_drop + ",";
-            v += m_drsv + ",";
-            // numbers use the current culture, so a comma decimal separator would split a field in
-            // the CSV
-            v += m_dbal + ",";
+            // numbers take a decimal point whatever the culture, so none splits into two fields
+            v += m_drop.ToString(CultureInfo.InvariantCulture) + ",";
+            v += m_drsv.ToString(CultureInfo.InvariantCulture) + ",";
+            v += m_dbal.ToString(CultureInfo.InvariantCulture) + ",";
             // each row ends with a trailing comma, one field more than the header
             v += m_stat + ",";
             return v;

@@ -84,7 +84,9 @@ namespace fenlania
 			}
 			else
 			{
-				while (thyear / 100 < gryear / 100)
+				// a year is raised only where 543 more brings it into this century; an earlier
+				// date stays as it is
+				while ((thyear + 543) / 100 == gryear / 100)
 					thyear += 543;
 			}
 
@@ -130,19 +132,33 @@ namespace fenlania
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
 
-			//Empty table
-			strQry = string.Format("DELETE FROM " + "corporate");
-			MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
-			intCmd.ExecuteNonQuery();
-
-			//Update
-			foreach (clCorporate clcorp in acorp)
+			// emptied and filled in one transaction: a failed insert leaves the table as it was
+			MySqlTransaction trans = m_dbConn.getConnection().BeginTransaction();
+			try
 			{
-				strQry = "INSERT INTO corporate (idcorporate, name, address, state, post, phone, fax, email, contact, dtreg, note) VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10})";
-				intCmd = buildCommand(strQry, clcorp.m_uid, clcorp.m_name, clcorp.m_addr, clcorp.m_state, clcorp.m_post, clcorp.m_phone, clcorp.m_fax, clcorp.m_email, clcorp.m_contact, clcorp.m_dtreg.ToString("yyyy-MM-dd"), clcorp.m_note);
+				//Empty table
+				strQry = string.Format("DELETE FROM " + "corporate");
+				MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
 				intCmd.ExecuteNonQuery();
+
+				//Update
+				foreach (clCorporate clcorp in acorp)
+				{
+					strQry = "INSERT INTO corporate (idcorporate, name, address, state, post, phone, fax, email, contact, dtreg, note) VALUES ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10})";
+					intCmd = buildCommand(strQry, clcorp.m_uid, clcorp.m_name, clcorp.m_addr, clcorp.m_state, clcorp.m_post, clcorp.m_phone, clcorp.m_fax, clcorp.m_email, clcorp.m_contact, clcorp.m_dtreg.ToString("yyyy-MM-dd"), clcorp.m_note);
+					intCmd.ExecuteNonQuery();
+				}
+				trans.Commit();
 			}
-			m_dbConn.getConnection().Close();
+			catch
+			{
+				trans.Rollback();
+				throw;
+			}
+			finally
+			{
+				m_dbConn.getConnection().Close();
+			}
 
 			if (m_verbose != null)
 				m_verbose("STORED: CORP: " + acorp.Count().ToString() + " items", -1);
@@ -192,29 +208,43 @@ namespace fenlania
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
 
-			//Empty table
-			strQry = string.Format("DELETE FROM " + "vendor");
-			MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
-			intCmd.ExecuteNonQuery();
-
-			//Update
-			foreach (clVendor clven in avend)
+			// emptied and filled in one transaction: a failed insert leaves the table as it was
+			MySqlTransaction trans = m_dbConn.getConnection().BeginTransaction();
+			try
 			{
-				strQry =
-					"INSERT INTO vendor" +
-					" (idcorporate, idasset, aformat, leadtime, dtreg, size00, cost00, size01, cost01, size02, cost02, size03, cost03)" +
-					" VALUES" +
-					" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12})";
-				intCmd = buildCommand(strQry,
-					clven.m_idcorp, clven.m_idasst, (int)clven.m_iatype, clven.m_leadtime, clven.m_dtreg.ToString("yyyy-MM-dd"),
-					clven.m_aporder[(int)fmorder.RELOAD].size, clven.m_aporder[(int)fmorder.RELOAD].cost,
-					clven.m_aporder[(int)fmorder.SOFTLN].size, clven.m_aporder[(int)fmorder.SOFTLN].cost,
-					clven.m_aporder[(int)fmorder.HARDLN].size, clven.m_aporder[(int)fmorder.HARDLN].cost,
-					clven.m_aporder[(int)fmorder.IEDLVL].size, clven.m_aporder[(int)fmorder.IEDLVL].cost
-				);
+				//Empty table
+				strQry = string.Format("DELETE FROM " + "vendor");
+				MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
 				intCmd.ExecuteNonQuery();
+
+				//Update
+				foreach (clVendor clven in avend)
+				{
+					strQry =
+						"INSERT INTO vendor" +
+						" (idcorporate, idasset, aformat, leadtime, dtreg, size00, cost00, size01, cost01, size02, cost02, size03, cost03)" +
+						" VALUES" +
+						" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12})";
+					intCmd = buildCommand(strQry,
+						clven.m_idcorp, clven.m_idasst, (int)clven.m_iatype, clven.m_leadtime, clven.m_dtreg.ToString("yyyy-MM-dd"),
+						clven.m_aporder[(int)fmorder.RELOAD].size, clven.m_aporder[(int)fmorder.RELOAD].cost,
+						clven.m_aporder[(int)fmorder.SOFTLN].size, clven.m_aporder[(int)fmorder.SOFTLN].cost,
+						clven.m_aporder[(int)fmorder.HARDLN].size, clven.m_aporder[(int)fmorder.HARDLN].cost,
+						clven.m_aporder[(int)fmorder.IEDLVL].size, clven.m_aporder[(int)fmorder.IEDLVL].cost
+					);
+					intCmd.ExecuteNonQuery();
+				}
+				trans.Commit();
 			}
-			m_dbConn.getConnection().Close();
+			catch
+			{
+				trans.Rollback();
+				throw;
+			}
+			finally
+			{
+				m_dbConn.getConnection().Close();
+			}
 
 			if (m_verbose != null)
 				m_verbose("STORED: VEND: " + avend.Count().ToString() + " items", -1);
@@ -256,27 +286,41 @@ namespace fenlania
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
 
-			//Empty table
-			strQry = string.Format("DELETE FROM " + "department");
-			MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
-			intCmd.ExecuteNonQuery();
-
-			//Update
-			foreach (clDepartment cldep in adept)
+			// emptied and filled in one transaction: a failed insert leaves the table as it was
+			MySqlTransaction trans = m_dbConn.getConnection().BeginTransaction();
+			try
 			{
-				strQry =
-					"INSERT INTO department" +
-					" (iddepartment, name, idmanager, func, dtreg, note)" +
-					" VALUES" +
-					" ({0}, {1}, {2}, {3}, {4}, {5})";
-				intCmd = buildCommand(strQry,
-						cldep.m_uid, cldep.m_name, cldep.m_idman, cldep.m_func,
-						cldep.m_dtreg.ToString("yyyy-MM-dd"),
-						cldep.m_note
-				);
+				//Empty table
+				strQry = string.Format("DELETE FROM " + "department");
+				MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
 				intCmd.ExecuteNonQuery();
+
+				//Update
+				foreach (clDepartment cldep in adept)
+				{
+					strQry =
+						"INSERT INTO department" +
+						" (iddepartment, name, idmanager, func, dtreg, note)" +
+						" VALUES" +
+						" ({0}, {1}, {2}, {3}, {4}, {5})";
+					intCmd = buildCommand(strQry,
+							cldep.m_uid, cldep.m_name, cldep.m_idman, cldep.m_func,
+							cldep.m_dtreg.ToString("yyyy-MM-dd"),
+							cldep.m_note
+					);
+					intCmd.ExecuteNonQuery();
+				}
+				trans.Commit();
 			}
-			m_dbConn.getConnection().Close();
+			catch
+			{
+				trans.Rollback();
+				throw;
+			}
+			finally
+			{
+				m_dbConn.getConnection().Close();
+			}
 
 			if (m_verbose != null)
 				m_verbose("STORED: DEPT " + adept.Count().ToString() + " items", -1);
@@ -320,27 +364,41 @@ namespace fenlania
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
 
-			//Empty table
-			strQry = string.Format("DELETE FROM " + "staff");
-			MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
-			intCmd.ExecuteNonQuery();
-
-			//Update
-			foreach (clStaff clstff in astff)
+			// emptied and filled in one transaction: a failed insert leaves the table as it was
+			MySqlTransaction trans = m_dbConn.getConnection().BeginTransaction();
+			try
 			{
-				strQry =
-					"INSERT INTO staff" +
-					" (idstaff, name, post, iddep, login, pass, dtreg, phone, email)" +
-					" VALUES" +
-					" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})";
-				intCmd = buildCommand(strQry,
-						clstff.m_uid, clstff.m_name, clstff.m_post, clstff.m_iddep,
-						clstff.m_login, clstff.m_psswd, clstff.m_dtreg.ToString("yyyy-MM-dd"),
-						clstff.m_phone, clstff.m_email
-				);
+				//Empty table
+				strQry = string.Format("DELETE FROM " + "staff");
+				MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
 				intCmd.ExecuteNonQuery();
+
+				//Update
+				foreach (clStaff clstff in astff)
+				{
+					strQry =
+						"INSERT INTO staff" +
+						" (idstaff, name, post, iddep, login, pass, dtreg, phone, email)" +
+						" VALUES" +
+						" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})";
+					intCmd = buildCommand(strQry,
+							clstff.m_uid, clstff.m_name, clstff.m_post, clstff.m_iddep,
+							clstff.m_login, clstff.m_psswd, clstff.m_dtreg.ToString("yyyy-MM-dd"),
+							clstff.m_phone, clstff.m_email
+					);
+					intCmd.ExecuteNonQuery();
+				}
+				trans.Commit();
 			}
-			m_dbConn.getConnection().Close();
+			catch
+			{
+				trans.Rollback();
+				throw;
+			}
+			finally
+			{
+				m_dbConn.getConnection().Close();
+			}
 
 			if (m_verbose != null)
 				m_verbose("STORED: STAFF " + astff.Count().ToString() + " items", -1);
@@ -389,26 +447,40 @@ namespace fenlania
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
 
-			//Empty table
-			strQry = string.Format("DELETE FROM " + strtbl);
-			MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
-			intCmd.ExecuteNonQuery();
-
-			//Update
-			foreach (clAsset asst in aasst)
+			// emptied and filled in one transaction: a failed insert leaves the table as it was
+			MySqlTransaction trans = m_dbConn.getConnection().BeginTransaction();
+			try
 			{
-				strQry = string.Format("INSERT INTO " + strtbl);
-				strQry +=
-					" (uid, name, category, type, unit, price, depreciation, dtreg, rop, reserve, note)" +
-					" VALUES" +
-					" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10})";
-				intCmd = buildCommand(strQry,
-						asst.m_uid, asst.m_name, asst.m_category, (int)asst.m_type, asst.m_unit, asst.m_price, asst.m_deprec,
-						asst.m_dtreg.ToString("yyyy-MM-dd"), asst.m_rop, asst.m_reserve, asst.m_note
-				);
+				//Empty table
+				strQry = string.Format("DELETE FROM " + strtbl);
+				MySqlCommand intCmd = new MySqlCommand(strQry, m_dbConn.getConnection());
 				intCmd.ExecuteNonQuery();
+
+				//Update
+				foreach (clAsset asst in aasst)
+				{
+					strQry = string.Format("INSERT INTO " + strtbl);
+					strQry +=
+						" (uid, name, category, type, unit, price, depreciation, dtreg, rop, reserve, note)" +
+						" VALUES" +
+						" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10})";
+					intCmd = buildCommand(strQry,
+							asst.m_uid, asst.m_name, asst.m_category, (int)asst.m_type, asst.m_unit, asst.m_price, asst.m_deprec,
+							asst.m_dtreg.ToString("yyyy-MM-dd"), asst.m_rop, asst.m_reserve, asst.m_note
+					);
+					intCmd.ExecuteNonQuery();
+				}
+				trans.Commit();
 			}
-			m_dbConn.getConnection().Close();
+			catch
+			{
+				trans.Rollback();
+				throw;
+			}
+			finally
+			{
+				m_dbConn.getConnection().Close();
+			}
 
 			if (m_verbose != null)
 				m_verbose("STORED: ASST " + aasst.Count().ToString() + " items", -1);
@@ -451,26 +523,40 @@ namespace fenlania
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
 
-			//Empty table
-			strQry = "DELETE FROM " + strtbl + " WHERE uid = {0}";
-			MySqlCommand intCmd = buildCommand(strQry, uid);
-			intCmd.ExecuteNonQuery();
-
-			//Update
-			foreach (clinvtTransaction ivtrans in atransc)
+			// emptied and filled in one transaction: a failed insert leaves the table as it was
+			MySqlTransaction trans = m_dbConn.getConnection().BeginTransaction();
+			try
 			{
-				strQry = string.Format("INSERT INTO " + strtbl);
-				strQry +=
-				" (uid, dtupdate, txtref, numref, onhand, updval, idstaff, idcorp)" +
-				" VALUES" +
-				" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7})";
-				intCmd = buildCommand(strQry,
-					uid, ivtrans.m_transc.ToString("yyyy-MM-dd HH:mm:ss"), ivtrans.m_txtref, ivtrans.m_numref,
-					ivtrans.m_onhand, ivtrans.m_update, ivtrans.m_idstff, ivtrans.m_idcorp
-				);
+				//Empty table
+				strQry = "DELETE FROM " + strtbl + " WHERE uid = {0}";
+				MySqlCommand intCmd = buildCommand(strQry, uid);
 				intCmd.ExecuteNonQuery();
+
+				//Update
+				foreach (clinvtTransaction ivtrans in atransc)
+				{
+					strQry = string.Format("INSERT INTO " + strtbl);
+					strQry +=
+					" (uid, dtupdate, txtref, numref, onhand, updval, idstaff, idcorp)" +
+					" VALUES" +
+					" ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7})";
+					intCmd = buildCommand(strQry,
+						uid, ivtrans.m_transc.ToString("yyyy-MM-dd HH:mm:ss"), ivtrans.m_txtref, ivtrans.m_numref,
+						ivtrans.m_onhand, ivtrans.m_update, ivtrans.m_idstff, ivtrans.m_idcorp
+					);
+					intCmd.ExecuteNonQuery();
+				}
+				trans.Commit();
 			}
-			m_dbConn.getConnection().Close();
+			catch
+			{
+				trans.Rollback();
+				throw;
+			}
+			finally
+			{
+				m_dbConn.getConnection().Close();
+			}
 
 			if (m_verbose != null)
 				m_verbose("STORED: INVT " + atransc.Count().ToString() + " items", -1);

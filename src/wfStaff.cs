@@ -93,8 +93,9 @@ namespace fenlania
 				txtStaffPost.Text = stff.m_post;
 				cmbStaffDept.SelectedIndex = dep == null ? -1 : m_dbdept.m_aDepartment.IndexOf(dep);
 				txtStaffLogin.Text = stff.m_login;
-				txtStaffPass0.Text = stff.m_psswd;
-				txtStaffPass1.Text = stff.m_psswd;
+				// only a hash of the password is stored: the boxes take a new one
+				txtStaffPass0.Text = null;
+				txtStaffPass1.Text = null;
 				txtStaffPhone.Text = stff.m_phone;
 				txtStaffEmail.Text = stff.m_email;
 				dateStaffRegistered.Value = stff.m_dtreg;
@@ -104,7 +105,7 @@ namespace fenlania
 
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
-			if (cmbStaffDept.SelectedItem == null) return;
+			if (cmbStaffDept.SelectedItem == null || !txtStaffPass0.Text.Equals(txtStaffPass1.Text)) return;
 			clStaff newStaff = m_dbstff.add(txtStaffID.Text,
 										txtStaffName.Text,
 										txtStaffPost.Text,
@@ -138,7 +139,7 @@ namespace fenlania
 
 		private void btnEdit_Click(object sender, EventArgs e)
 		{
-			if (cmbStaffDept.SelectedItem == null) return;
+			if (cmbStaffDept.SelectedItem == null || !txtStaffPass0.Text.Equals(txtStaffPass1.Text)) return;
 			if (lvStaff.SelectedItems.Count > 0)
 			{
 				string staffuid;

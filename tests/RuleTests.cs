@@ -20,6 +20,9 @@ public class RuleTests
         Assert.Equal(36f, v.Tcost(12));
         Assert.Equal(28f, v.Tcost(7));
         Assert.Equal(0f, v.Tcost(4));
+        // fewer tiers, or none, leave the others at size 0 and cost 0
+        Assert.Equal(30f, new clVendor("C1", "P1", fmasset.PRODUCT, 7, T0, new[] { new stporder(10, 3) }).Tcost(10));
+        Assert.Equal(0f, new clVendor("C1", "P1", fmasset.PRODUCT).Tcost(10));
     }
 
     [Fact]
@@ -30,10 +33,13 @@ public class RuleTests
         inv.newTransaction(T0, 10, "in", 0, "S1", "C1");
         inv.newTransaction(T0.AddMinutes(1), -3, "out", 0, "S1", "C1");
         Assert.Equal(7, inv.getmostRecentOnHand());
-        inv.remTransaction(T0.AddMinutes(1));
-        Assert.Equal(10, inv.getmostRecentOnHand());
+        // an entry dated before the others, and the removal of one in the middle, count again
+        inv.newTransaction(T0.AddMinutes(-1), 5, "early", 0, "S1", "C1");
+        Assert.Equal(12, inv.getmostRecentOnHand());
+        inv.remTransaction(T0);
+        Assert.Equal(2, inv.getmostRecentOnHand());
         inv.remTransaction(T0.AddMinutes(5));
-        Assert.Single(inv.m_inventory);
+        Assert.Equal(2, inv.m_inventory.Count);
     }
 
     [Fact]

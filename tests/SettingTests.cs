@@ -97,6 +97,8 @@ public class SettingTests
         f.Close();
     }
 
+    const string DEPT = "SELECT iddepartment, name, func, DATE_FORMAT(dtreg, '%Y-%m-%d') FROM department";
+
     [Fact]
     public void departments_store_their_function_as_its_index()
     {
@@ -106,6 +108,7 @@ public class SettingTests
             ui.type(w, "txtDepID", "D1");
             ui.type(w, "txtDepName", "Store");
             ui.get<ComboBox>(w, "cmbDepFunc").SelectedIndex = 2;
+            ui.get<DateTimePicker>(w, "dateDepRegistered").Value = new DateTime(1999, 5, 1);
             ui.click(w, "btnAdd");
             ui.type(w, "txtDepID", "D2");
             ui.click(w, "btnAdd");
@@ -125,7 +128,17 @@ public class SettingTests
             ui.click(w, "btnDel");
             ui.click(w, "btnOK");
         });
-        Assert.Equal(new[] { "D1|Store|2" }, db.rows("SELECT iddepartment, name, func FROM department"));
+        Assert.Equal(new[] { "D1|Store|2|1999-05-01" }, db.rows(DEPT));
+
+        // a name too long for its column fails the save, and the stored rows stay as they were
+        Assert.ThrowsAny<Exception>(() => ui.setting(f, "btnsetDepartment", w =>
+        {
+            ui.select(w, "lvDepartment", 0);
+            ui.type(w, "txtDepName", new string('x', 300));
+            ui.click(w, "btnEdit");
+            ui.click(w, "btnOK");
+        }));
+        Assert.Equal(new[] { "D1|Store|2|1999-05-01" }, db.rows(DEPT));
         f.Close();
     }
 
@@ -140,6 +153,11 @@ public class SettingTests
             Assert.Equal("Store", dept.Text);
             ui.type(w, "txtStaffID", "S1");
             ui.type(w, "txtStaffName", "Ann");
+            ui.type(w, "txtStaffPass0", "secret");
+            ui.type(w, "txtStaffPass1", "secrte");
+            ui.click(w, "btnAdd");
+            Assert.Empty(ui.rows(w, "lvStaff"));
+            ui.type(w, "txtStaffPass1", "secret");
             ui.click(w, "btnAdd");
             dept.SelectedIndex = -1;
             ui.type(w, "txtStaffID", "S2");
@@ -147,15 +165,24 @@ public class SettingTests
             Assert.Equal(new[] { "S1|Ann|General|Store" }, ui.rows(w, "lvStaff"));
             ui.click(w, "btnOK");
         });
+        // the password is stored as a hash, and an edit with empty password boxes keeps it
+        string pass = db.rows("SELECT pass FROM staff").Single();
+        Assert.DoesNotContain("secret", pass);
+        Assert.NotEmpty(pass);
         ui.setting(f, "btnsetStaff", w =>
         {
             ui.select(w, "lvStaff", 0);
             Assert.Equal("Store", ui.get<ComboBox>(w, "cmbStaffDept").Text);
+            Assert.Equal("", ui.get<TextBox>(w, "txtStaffPass0").Text + ui.get<TextBox>(w, "txtStaffPass1").Text);
+            ui.type(w, "txtStaffPost", "Boss");
+            ui.type(w, "txtStaffPass0", "other");
+            ui.click(w, "btnEdit");
+            ui.type(w, "txtStaffPass0", "");
             ui.type(w, "txtStaffPost", "Clerk");
             ui.click(w, "btnEdit");
             ui.click(w, "btnOK");
         });
-        Assert.Equal(new[] { "S1|Ann|Clerk|D1" }, db.rows("SELECT idstaff, name, post, iddep FROM staff"));
+        Assert.Equal(new[] { "S1|Ann|Clerk|D1|" + pass }, db.rows("SELECT idstaff, name, post, iddep, pass FROM staff"));
         ui.setting(f, "btnsetStaff", w =>
         {
             ui.select(w, "lvStaff", 0);

@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using fenlania;
@@ -15,6 +17,7 @@ public class TransactionTests : IDisposable
     MainForm f;
     string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
     static readonly DateTime T0 = DateTime.Today.AddHours(9);
+    static readonly CultureInfo CULTURE = Thread.CurrentThread.CurrentCulture;
 
     public TransactionTests()
     {
@@ -32,6 +35,7 @@ public class TransactionTests : IDisposable
 
     public void Dispose()
     {
+        Thread.CurrentThread.CurrentCulture = CULTURE;
         f.Close();
         Directory.Delete(dir, true);
     }
@@ -60,6 +64,9 @@ public class TransactionTests : IDisposable
     [Fact]
     public void transactions_are_recorded_per_asset_and_read_back()
     {
+        // before an asset is chosen these do nothing
+        ui.tab(f, "tabTransaction");
+        foreach (string button in new[] { "btnAdd", "btnOK", "btnTransSave" }) ui.click(f, button);
         choose(fmasset.PRODUCT, "P2");
         Assert.Equal("Nut", ui.get<ComboBox>(f, "cmbTransAssetUID").Text);
         Assert.False(ui.get<ComboBox>(f, "cmbTransCorp").Enabled);
@@ -69,9 +76,12 @@ public class TransactionTests : IDisposable
         ui.get<ComboBox>(f, "cmbTransAssetUID").SelectedIndex = 0;
         Assert.Equal(new object[] { "Acme" }, ui.get<ComboBox>(f, "cmbTransCorp").Items.Cast<object>().Select(Convert.ToString));
         Assert.Equal("Ann", ui.get<ComboBox>(f, "cmbTransStaff").Text);
+        add(0, 0, "");
+        Assert.Empty(history());
         add(0, 0, "10");
         add(1, 1, "3");
-        add(2, 2, "2");
+        // the same second as the one before: the balance goes on from the later of the two
+        add(1, 2, "2");
         Assert.Equal(new[] { "10 " + SystemColors.Window.Name, "7 Yellow", "5 Red" }, history());
         Assert.Equal("5", ui.get<TextBox>(f, "txtTransOnHand").Text);
 
@@ -168,10 +178,12 @@ public class TransactionTests : IDisposable
         ui.select(f, "lvrepSummary", 0);
         Assert.Equal(new object[] { "Acme" }, ui.get<ComboBox>(f, "cmbrepCorporate").Items.Cast<object>().Select(Convert.ToString));
         Assert.Equal("7", ui.get<TextBox>(f, "txtrepLeadTime").Text);
-        ui.type(f, "txtrepLot", "50");
-        Assert.Equal("150", ui.get<TextBox>(f, "txtrepCost").Text);
+        // a culture with a decimal comma: the form shows its numbers, the CSV keeps a point
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+        ui.type(f, "txtrepLot", "12,5");
+        Assert.Equal("37,5", ui.get<TextBox>(f, "txtrepCost").Text);
         ui.click(f, "btnrepOrderItem");
-        Assert.Equal("50", ui.get<ListView>(f, "lvrepSummary").Items[0].SubItems[7].Text);
+        Assert.Equal("12,5", ui.get<ListView>(f, "lvrepSummary").Items[0].SubItems[7].Text);
 
         ui.select(f, "lvrepSummary", 1);
         Assert.False(ui.get<ComboBox>(f, "cmbrepCorporate").Enabled);
@@ -184,7 +196,7 @@ public class TransactionTests : IDisposable
         DateTime eff = ui.get<DateTimePicker>(f, "dtrepEffective").Value;
         Assert.Equal(new[] {
             "UID, Registerd, Asset, Vendor, Count, Lead-Time, Total-Cost",
-            eff.ToString("yyyy-MM-dd") + "-P1-C1," + eff.ToString("dd/MM/yyyy HH:mm:ss") + ",P1,C1,50,7,150,",
+            eff.ToString("yyyy-MM-dd") + "-P1-C1," + eff.ToString("dd/MM/yyyy HH:mm:ss") + ",P1,C1,12.5,7,37.5,",
             eff.ToString("yyyy-MM-dd") + "-P2-," + eff.ToString("dd/MM/yyyy HH:mm:ss") + ",P2,,0,0,0," }, File.ReadAllLines(csv));
     }
 }
