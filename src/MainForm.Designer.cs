@@ -35,7 +35,7 @@ namespace fenlania
             this.btnClearHistory = new System.Windows.Forms.Button();
             this.lstVerbose = new System.Windows.Forms.ListBox();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.btnsetCoporate = new System.Windows.Forms.Button();
+            this.btnsetCorporate = new System.Windows.Forms.Button();
             this.btnsetVendor = new System.Windows.Forms.Button();
             this.btnsetProduct = new System.Windows.Forms.Button();
             this.btnsetResource = new System.Windows.Forms.Button();
@@ -183,7 +183,7 @@ namespace fenlania
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.btnsetCoporate);
+            this.groupBox2.Controls.Add(this.btnsetCorporate);
             this.groupBox2.Controls.Add(this.btnsetVendor);
             this.groupBox2.Controls.Add(this.btnsetProduct);
             this.groupBox2.Controls.Add(this.btnsetResource);
@@ -196,16 +196,16 @@ namespace fenlania
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Setting";
             // 
-            // btnsetCoporate
+            // btnsetCorporate
             // 
-            this.btnsetCoporate.Enabled = false;
-            this.btnsetCoporate.Location = new System.Drawing.Point(6, 47);
-            this.btnsetCoporate.Name = "btnsetCoporate";
-            this.btnsetCoporate.Size = new System.Drawing.Size(75, 23);
-            this.btnsetCoporate.TabIndex = 10;
-            this.btnsetCoporate.Text = "Corporate";
-            this.btnsetCoporate.UseVisualStyleBackColor = true;
-            this.btnsetCoporate.Click += new System.EventHandler(this.btnsetCoporate_Click);
+            this.btnsetCorporate.Enabled = false;
+            this.btnsetCorporate.Location = new System.Drawing.Point(6, 47);
+            this.btnsetCorporate.Name = "btnsetCorporate";
+            this.btnsetCorporate.Size = new System.Drawing.Size(75, 23);
+            this.btnsetCorporate.TabIndex = 10;
+            this.btnsetCorporate.Text = "Corporate";
+            this.btnsetCorporate.UseVisualStyleBackColor = true;
+            this.btnsetCorporate.Click += new System.EventHandler(this.btnsetCorporate_Click);
             // 
             // btnsetVendor
             // 
@@ -1123,7 +1123,7 @@ namespace fenlania
         private System.Windows.Forms.ColumnHeader coltranshistBal;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.ComboBox cmbTransStaff;
-        private System.Windows.Forms.Button btnsetCoporate;
+        private System.Windows.Forms.Button btnsetCorporate;
         private System.Windows.Forms.Button btnsetResource;
         private System.Windows.Forms.Button btnsetVendor;
         private System.Windows.Forms.Button btnsetProduct;

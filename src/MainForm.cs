@@ -67,7 +67,7 @@ namespace fenlania
         //*******************************************************************************************
         private void enableGUI(bool en = true)
         {
-            btnsetCoporate.Enabled = en;
+            btnsetCorporate.Enabled = en;
             btnsetVendor.Enabled = en;
             btnsetDepartment.Enabled = en;
             btnsetStaff.Enabled = en;
@@ -150,7 +150,7 @@ namespace fenlania
         }
 
         //---------------------------------------------------------------------------
-        private void btnsetCoporate_Click(object sender, EventArgs e)
+        private void btnsetCorporate_Click(object sender, EventArgs e)
         {
             m_wcorp.reload();
             m_wcorp.ShowDialog();
@@ -365,12 +365,12 @@ namespace fenlania
         //***********************************************************************************
         private void txtTransAssetUID_TextChanged(object sender, EventArgs e)
         {
-            string s1 = txtTransAssetUID.Text;
+            string uid = txtTransAssetUID.Text;
             // Typing a UID selects the matching combo entry, which triggers the history reload
             // below. Text that matches no entry leaves the current selection as it is.
             foreach (cbrefItem item in cmbTransAssetUID.Items)
             {
-                if (item.m_valHidden.Equals(s1))
+                if (item.m_valHidden.Equals(uid))
                 {
                     cmbTransAssetUID.SelectedItem = item;
                 }
@@ -438,9 +438,9 @@ namespace fenlania
             string atxref = txtTransAssetTRef.Text;
             if (!double.TryParse(txtTransAssetNRef.Text, out anuref)) return;
             string aidstff = null;
-            string aidcrop = null;
+            string aidcorp = null;
             if (cmbTransStaff.SelectedItem != null) aidstff = ((cbrefItem)cmbTransStaff.SelectedItem).m_valHidden;
-            if (cmbTransCorp.SelectedItem != null) aidcrop = ((cbrefItem)cmbTransCorp.SelectedItem).m_valHidden;
+            if (cmbTransCorp.SelectedItem != null) aidcorp = ((cbrefItem)cmbTransCorp.SelectedItem).m_valHidden;
             //
             switch (cmbTransAct.SelectedIndex)
             {
@@ -459,7 +459,7 @@ namespace fenlania
             }
             // A null result means the manager did not record the entry, so the list is left
             // unchanged. The on-hand figure is refreshed either way.
-            clinvtTransaction atrans = m_trman.append(atime, aupac, atxref, anuref, aidstff, aidcrop);
+            clinvtTransaction atrans = m_trman.append(atime, aupac, atxref, anuref, aidstff, aidcorp);
             if (atrans != null)
             {
                 appendTrans(atrans);

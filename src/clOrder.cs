@@ -125,21 +125,21 @@ namespace fenlania
             List<string> txt = new List<string>();
             txt.Add("UID, Registerd, Asset, Vendor, Count, Lead-Time, Total-Cost");
 
-            string dbstr;
+            string line;
             foreach (clOrder o in m_aOrder)
             {
                 // Fields are joined unquoted, so a comma inside an id or vendor shifts the
                 // columns; each row also ends with a trailing comma.
-                dbstr = null;
-                dbstr += o.UID + ",";
-                dbstr += o.m_dreg.ToString("dd/MM/yyyy HH:mm:ss") + ",";
-                dbstr += o.m_puid + ",";
-                dbstr += o.m_vend + ",";
+                line = null;
+                line += o.UID + ",";
+                line += o.m_dreg.ToString("dd/MM/yyyy HH:mm:ss") + ",";
+                line += o.m_puid + ",";
+                line += o.m_vend + ",";
                 // Numbers take a decimal point whatever the culture, so none splits into two fields.
-                dbstr += o.m_nord.ToString(CultureInfo.InvariantCulture) + ",";
-                dbstr += o.m_lead.ToString() + ",";
-                dbstr += o.m_cost.ToString(CultureInfo.InvariantCulture) + ",";
-                txt.Add(dbstr);
+                line += o.m_nord.ToString(CultureInfo.InvariantCulture) + ",";
+                line += o.m_lead.ToString() + ",";
+                line += o.m_cost.ToString(CultureInfo.InvariantCulture) + ",";
+                txt.Add(line);
             }
             File.WriteAllLines(path, txt, Encoding.UTF8);
         }

@@ -218,7 +218,7 @@ namespace fenlania
         /// <returns></returns>
         private stporder[] getorderpoint()
         {
-            stporder[] m_po = new stporder[clVendor.MAX_ORDERPOINT];
+            stporder[] po = new stporder[clVendor.MAX_ORDERPOINT];
             int num = 0;
             float size = 0f;
             float cost = 0f;
@@ -227,7 +227,7 @@ namespace fenlania
             {
                 // Every slot starts as (0, 0) so unfilled tiers are never null when sorted or
                 // read.
-                m_po[num] = new stporder(size, cost);
+                po[num] = new stporder(size, cost);
             }
 
             num = 0;
@@ -235,22 +235,22 @@ namespace fenlania
             // for example rows 1 and 3 filled give slots 0 and 1, the rest (0, 0).
             if (float.TryParse(txtVendSize00.Text, out size) && float.TryParse(txtVendCost00.Text, out cost))
             {
-                m_po[num++].set(size, cost);
+                po[num++].set(size, cost);
             }
             if (float.TryParse(txtVendSize01.Text, out size) && float.TryParse(txtVendCost01.Text, out cost))
             {
-                m_po[num++].set(size, cost);
+                po[num++].set(size, cost);
             }
             if (float.TryParse(txtVendSize02.Text, out size) && float.TryParse(txtVendCost02.Text, out cost))
             {
-                m_po[num++].set(size, cost);
+                po[num++].set(size, cost);
             }
             if (float.TryParse(txtVendSize03.Text, out size) && float.TryParse(txtVendCost03.Text, out cost))
             {
-                m_po[num++].set(size, cost);
+                po[num++].set(size, cost);
             }
 
-            return m_po;
+            return po;
         }
 
         /// <summary>
@@ -260,12 +260,12 @@ namespace fenlania
         /// <param name="e"></param>
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            cbrefItem item01 = (cbrefItem)cmbVendCorporate.SelectedItem;
-            cbrefItem item02 = (cbrefItem)cmbVendAssetUID.SelectedItem;
-            fmasset item03 = (fmasset)cmbVendAssetForm.SelectedIndex;
+            cbrefItem corp = (cbrefItem)cmbVendCorporate.SelectedItem;
+            cbrefItem asset = (cbrefItem)cmbVendAssetUID.SelectedItem;
+            fmasset form = (fmasset)cmbVendAssetForm.SelectedIndex;
 
             // Nothing is added unless both a company and an asset are selected.
-            if (item01 != null && item02 != null)
+            if (corp != null && asset != null)
             {
                 int ltime = 0;
                 stporder[] po = getorderpoint();
@@ -273,7 +273,7 @@ namespace fenlania
                 // A lead time that does not parse is stored as 0.
                 int.TryParse(txtVendLeadTime.Text, out ltime);
 
-                clVendor vend = m_dbvend.add(item01.m_valHidden, item02.m_valHidden, item03, ltime, dateVendRegistered.Value, po);
+                clVendor vend = m_dbvend.add(corp.m_valHidden, asset.m_valHidden, form, ltime, dateVendRegistered.Value, po);
 
                 // add returns null for a duplicate company and asset pair, so no row is appended
                 // then.

@@ -81,7 +81,7 @@ static class ui
     {
         MainForm f = start();
         click(f, "btnloginConnect");
-        Assert.True(get<Button>(f, "btnsetCoporate").Enabled);
+        Assert.True(get<Button>(f, "btnsetCorporate").Enabled);
         return f;
     }
 

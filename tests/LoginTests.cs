@@ -5,7 +5,7 @@ using fenlania;
 
 public class LoginTests
 {
-    static readonly string[] SETTING = { "btnsetCoporate", "btnsetVendor", "btnsetDepartment", "btnsetStaff", "btnsetProduct", "btnsetResource" };
+    static readonly string[] SETTING = { "btnsetCorporate", "btnsetVendor", "btnsetDepartment", "btnsetStaff", "btnsetProduct", "btnsetResource" };
 
     static bool[] enabled(MainForm f)
     {

@@ -18,7 +18,7 @@ public class SettingTests
     public void corporates_are_added_edited_deleted_and_saved()
     {
         MainForm f = ui.login();
-        ui.setting(f, "btnsetCoporate", w =>
+        ui.setting(f, "btnsetCorporate", w =>
         {
             ui.type(w, "txtCorpID", "C1");
             ui.type(w, "txtCorpName", "Acme");
@@ -41,7 +41,7 @@ public class SettingTests
         });
         Assert.Equal(new[] { "C1|Acme Ltd|sales@acme.test|Ann" }, db.rows("SELECT idcorporate, name, email, contact FROM corporate"));
 
-        ui.setting(f, "btnsetCoporate", w =>
+        ui.setting(f, "btnsetCorporate", w =>
         {
             Assert.Equal(new[] { "C1|Acme Ltd|Ann" }, ui.rows(w, "lvCorporate"));
             ui.select(w, "lvCorporate", 0);
