@@ -310,12 +310,10 @@ namespace fenlania
         {
             switch (cmbrepForm.SelectedIndex)
             {
-                case 0:
-                    // PRODUCT
+                case (int)fmasset.PRODUCT:
                     summariseTransaction(fmasset.PRODUCT);
                     break;
-                case 1:
-                    // RESOURCE
+                case (int)fmasset.RESOURCE:
                     summariseTransaction(fmasset.RESOURCE);
                     break;
             }
@@ -326,12 +324,10 @@ namespace fenlania
         {
             switch (cmbTransAssetForm.SelectedIndex)
             {
-                case 0:
-                    // PRODUCT
+                case (int)fmasset.PRODUCT:
                     loadTransaction(fmasset.PRODUCT);
                     break;
-                case 1:
-                    // RESOURCE
+                case (int)fmasset.RESOURCE:
                     loadTransaction(fmasset.RESOURCE);
                     break;
             }
@@ -471,7 +467,7 @@ namespace fenlania
         private void btnDel_Click(object sender, EventArgs e)
         {
             if (lvTrans.SelectedItems.Count < 1) return;
-            ListViewItem titem = (ListViewItem)lvTrans.SelectedItems[0];
+            ListViewItem titem = lvTrans.SelectedItems[0];
             string satime = titem.SubItems[0].Text;
             // The list's first column doubles as the lookup key. Its text must use the same
             // "dd/MM/yyyy HH:mm:ss" pattern as in appendTrans, or ParseExact throws a
@@ -504,7 +500,7 @@ namespace fenlania
         private void lvTrans_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (lvTrans.SelectedItems.Count < 1) return;
-            ListViewItem titem = (ListViewItem)lvTrans.SelectedItems[0];
+            ListViewItem titem = lvTrans.SelectedItems[0];
             string satime = titem.SubItems[0].Text;
             // The transaction is found by its registered time parsed back from the row text, so
             // this pattern must stay in step with the one in appendTrans.

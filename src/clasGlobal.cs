@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.Windows.Forms;
 
 namespace fenlania {
     public class clinvtTransaction {
@@ -177,7 +176,7 @@ namespace fenlania {
         // new department
         public clDepartment(string u) {
             m_uid = u;
-            set(null, null, 0x00, DateTime.MinValue, null);
+            set(null, null, (int)depFunc.GENERAL, DateTime.MinValue, null);
         }
 
         // retrived department
@@ -289,7 +288,7 @@ namespace fenlania {
 
             views.Add("UID, Name, Category, Type, ROP, Reserve, Balance, Status");
             foreach (classtSummary cs in m_aSum) views.Add(cs.ToString());
-            File.WriteAllLines(path, views, System.Text.Encoding.UTF8); ;
+            File.WriteAllLines(path, views, System.Text.Encoding.UTF8);
         }
     }
 }

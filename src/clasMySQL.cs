@@ -1,8 +1,6 @@
 using System;
-using System.Windows.Forms;
 
 using MySql.Data.MySqlClient;
-using System.Drawing.Drawing2D;
 
 namespace fenlania {
     /// <summary>

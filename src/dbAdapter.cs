@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using MySql.Data;
 using MySql.Data.MySqlClient;
 
 namespace fenlania
@@ -72,8 +71,7 @@ namespace fenlania
 		DateTime BCADcaware(string dtstr)
 		{
 			GregorianCalendar gregC = new GregorianCalendar();
-			ThaiBuddhistCalendar thaiB = new ThaiBuddhistCalendar();
-			DateTime ccdate = Convert.ToDateTime(dtstr); ;
+			DateTime ccdate = Convert.ToDateTime(dtstr);
 			int thyear = ccdate.Year;
 			int gryear = DateTime.Now.Year;
 
@@ -127,7 +125,6 @@ namespace fenlania
 		public int saveCorp(List<clCorporate> acorp)
 		{
 			string strQry = null;
-			MySqlDataAdapter mysqlDA = new MySqlDataAdapter();
 
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
@@ -179,10 +176,10 @@ namespace fenlania
 			{
 				clVendor vend = new clVendor(drow["idcorporate"].ToString(), drow["idasset"].ToString(), (fmasset)drow["aformat"]);
 
-				stporder[] aodr = new stporder[4];
+				stporder[] aodr = new stporder[clVendor.MAX_ORDERPOINT];
 				int leadTime = (int)drow["leadtime"];
 				DateTime dtReg = BCADcaware(drow["dtreg"].ToString());
-				for (int rt = 0; rt < 4; rt++)
+				for (int rt = 0; rt < clVendor.MAX_ORDERPOINT; rt++)
 					aodr[rt] = new stporder();
 
 				aodr[(int)fmorder.RELOAD].set((float)drow["size00"], (float)drow["cost00"]);
@@ -203,7 +200,6 @@ namespace fenlania
 		public int saveVendor(List<clVendor> avend)
 		{
 			string strQry = null;
-			MySqlDataAdapter mysqlDA = new MySqlDataAdapter();
 
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
@@ -281,7 +277,6 @@ namespace fenlania
 		public int saveDept(List<clDepartment> adept)
 		{
 			string strQry = null;
-			MySqlDataAdapter mysqlDA = new MySqlDataAdapter();
 
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
@@ -359,7 +354,6 @@ namespace fenlania
 		public int saveStaff(List<clStaff> astff)
 		{
 			string strQry = null;
-			MySqlDataAdapter mysqlDA = new MySqlDataAdapter();
 
 			if (!m_dbConn.getConnection().State.Equals(ConnectionState.Open))
 				m_dbConn.openConnection();
@@ -440,7 +434,6 @@ namespace fenlania
 		public int saveAsset(List<clAsset> aasst, fmasset fmt)
 		{
 			string strQry = null;
-			MySqlDataAdapter mysqlDA = new MySqlDataAdapter();
 
 			string strtbl = fmt.Equals(fmasset.PRODUCT) ? "product" : "resource";
 
@@ -516,7 +509,6 @@ namespace fenlania
 		public int saveOnhand(string uid, List<clinvtTransaction> atransc, fmasset form)
 		{
 			string strQry = null;
-			MySqlDataAdapter mysqlDA = new MySqlDataAdapter();
 
 			string strtbl = form.Equals(fmasset.PRODUCT) ? "pdonhand" : "rconhand";
 

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MySql.Data;
-using MySql.Data.MySqlClient;
-
 namespace fenlania
 {
     /// <summary>

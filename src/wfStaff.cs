@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 using System.Globalization;
-using MySql.Data.MySqlClient;
 
 namespace fenlania
 {
