@@ -17,6 +17,9 @@ namespace fenlania {
             get { return m_onhand + m_update; }
         }
 
+        public clinvtTransaction() {
+            setvalue(System.DateTime.Now, 0, 0, null, 0, null, null);
+        }
         /// <summary>
         /// create an inventory with addition or subtraction to the stocking level
         /// </summary>
@@ -27,9 +30,6 @@ namespace fenlania {
         /// <param name="n">reference value 1 for pruch, prod order or sales order</param>
         /// <param name="s">staff UID</param>
         /// <param name="c">corporate UID</param>
-        public clinvtTransaction() {
-            setvalue(System.DateTime.Now, 0, 0, null, 0, null, null);
-        }
         public clinvtTransaction(DateTime t, double o, double u, string x, double n, string s, string c) {
             setvalue(t, o, u, x, n, s, c);
         }
